@@ -98,14 +98,18 @@ namespace Tests
 			string image = FileOf("image.iso", imageBytes);
 			Burner burner = new Burner(FileOf("missing-disc"), FileOf("empty-disc", new byte[0]));
 			burner.SelectedDevices = new int[] { 0, 1 };
-			Form shown = null;
+			ProgressBar progressBar = null;
 
-			DialogResult result = Use(() => GUI.ShowBurnDialog(burner, image), dlg => Click((shown = dlg).AcceptButton));
+			DialogResult result = Use(() => GUI.ShowBurnDialog(burner, image), dlg =>
+			{
+				progressBar = dlg.Controls.OfType<ProgressBar>().Single();
+				return Click(dlg.AcceptButton);
+			});
 
 			Assert.Equal(DialogResult.OK, result);
 			Assert.Equal(imageBytes, File.ReadAllBytes(burner.Devices[0]));
 			Assert.Equal(imageBytes, File.ReadAllBytes(burner.Devices[1]));
-			Assert.Equal(100, shown.Controls.OfType<ProgressBar>().Single().Value);
+			Assert.Equal(100, progressBar.Value);
 		}
 
 		[Fact]

@@ -23,6 +23,7 @@ namespace BelnoVex
 			// Runs only after ShowDialog returns, so callbacks stay attached for the whole modal
 			// session whatever result the user picks.
 			dlg.ResetCallbacks(); //neccessary so that the dialog object can expire safely
+			dlg.Dispose();
 			return res;						
 		}
 		/// <summary>
@@ -35,6 +36,7 @@ namespace BelnoVex
 			EraseDlg dlg = new EraseDlg(burner);
 			DialogResult res =  dlg.ShowDialog();
 			dlg.ResetCallbacks(); //neccessary so that the dialog object can expire safely
+			dlg.Dispose();
 			return res;
 		}
 
@@ -47,7 +49,9 @@ namespace BelnoVex
 		{
 			MultiDeviceDlg dlg = new MultiDeviceDlg(burner);
 			// Unlike the burn and erase helpers, no ResetCallbacks call follows here.
-			return dlg.ShowDialog();
+			DialogResult res = dlg.ShowDialog();
+			dlg.Dispose();
+			return res;
 		}
 		/// <summary>
 		/// Show the standard AboutDlg.
@@ -56,6 +60,7 @@ namespace BelnoVex
 		{			
 			AboutDlg dlg = new AboutDlg();
 			dlg.ShowDialog();			
+			dlg.Dispose();
 		}
 
 		/// <summary>
