@@ -366,7 +366,7 @@ namespace BelnoVex {
 		AnalogAudioPlayback = 281470681743361,
 		/// <summary>
 		/// From here down, each member is a single power of two (2^47 down to 2^0), so these can be
-		/// combined and tested as flags. The bits 2^15 to 2^16 and 2^32 to 2^33 are not assigned.
+		/// combined and tested as flags. The bits 2^16, 2^32 and 2^33 are not assigned.
 		/// </summary>
 		LayerJumpRecording = 140737488355328,
 		WriteDvdRwDLPlus = 70368744177664,
